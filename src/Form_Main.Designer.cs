@@ -1676,8 +1676,7 @@ namespace Configurator
             // 
             // picture_display
             // 
-            this.picture_display.ImageLocation = "d:\\Box Sync\\Electronic Projects\\In Development\\ITFC05 - Relay Audio Stereo Selector" +
-    "\\Software\\Configurator\\img.png";
+            this.picture_display.ImageLocation = "img.png";
             this.picture_display.Location = new System.Drawing.Point(12, 21);
             this.picture_display.Name = "picture_display";
             this.picture_display.Size = new System.Drawing.Size(173, 50);
