@@ -101,6 +101,7 @@ namespace Configurator
                 numeric_out_counts.Value = 4;
                 numeric_in_counts.Value = 4;
                 numeric_rel_counts.Value = 1;
+                textBox_out31.Text = "31 ";
                 textBox_out30.Text = "30 ";
                 textBox_out29.Text = "29 ";
                 textBox_out28.Text = "28 ";

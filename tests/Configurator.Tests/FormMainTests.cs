@@ -171,5 +171,31 @@ namespace Configurator.Tests
             Click("button_save", "Save As", "Cancel", Path.Combine(folder, "cancelled"));
             Assert.Empty(Directory.GetFiles(folder));
         }
+
+        [Fact]
+        public void Defaults_YesRestoresEverySetting_NoKeepsThem()
+        {
+            Modules.Value = 4;
+            Inputs.Value = 1;
+            Get<RadioButton>("radio_512").Checked = true;
+            Get<TextBox>("textBox_in1").Text = "AB";
+            Get<TextBox>("textBox_in31").Text = "X";
+            Get<TextBox>("textBox_out31").Text = "ABC";
+
+            Click("button_defaults", "Reset", "No");
+            AssertCounts(4, 1, 31);
+            Assert.Equal(new[] { "AB", "X", "ABC" }, new[] { "textBox_in1", "textBox_in31", "textBox_out31" }.Select(n => Get<TextBox>(n).Text));
+            Assert.True(Get<RadioButton>("radio_512").Checked);
+
+            Click("button_defaults", "Reset", "Yes");
+            AssertCounts(1, 4, 4);
+            for (int i = 1; i <= 31; i++)
+            {
+                Assert.Equal(" " + i.ToString("00"), Get<TextBox>("textBox_in" + i).Text);
+                Assert.Equal(i.ToString("00") + " ", Get<TextBox>("textBox_out" + i).Text);
+            }
+            Assert.True(Get<RadioButton>("radio_256").Checked);
+            Assert.False(Get<RadioButton>("radio_512").Checked);
+        }
     }
 }
