@@ -239,10 +239,16 @@ namespace Configurator
             SaveFileDialog save_dialog = new SaveFileDialog() { DefaultExt = ".eep", Filter = "EEPROM files|*.eep" };
             if (save_dialog.ShowDialog() == DialogResult.OK && save_dialog.FileName.Length > 0)
             {
+                // The names are converted before the file is opened, so a name that can't be
+                // written leaves an existing file as it was.
+                try { in_out_names = Extract_names(); }
+                catch (OverflowException)
+                {
+                    MessageBox.Show("Names may hold only characters with codes up to 255.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 using (StreamWriter writer = new StreamWriter(save_dialog.FileName, false))
                 {
-                    in_out_names = Extract_names();
-
                     string line = "";
                     string record_type1 = "01";
                     string record_type2 = "01";

@@ -31,25 +31,29 @@ namespace Configurator.Tests
         NumericUpDown Outputs => Get<NumericUpDown>("numeric_out_counts");
 
         /// <summary>
-        /// Clicks the form's button; a timer answers the dialog that the click opens with the
-        /// button named answer, after typing fileName into a file dialog's name box.
+        /// Starts a timer that answers the next dialog titled title with the button named answer,
+        /// after typing fileName into a file dialog's name box, and then stops.
         /// </summary>
+        Timer Answer(string title, string answer, string fileName = null)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+                if (dialog == null) return;
+                timer.Stop();
+                if (fileName != null)
+                    dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text != "EEPROM files").Text = fileName;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Clicks the form's button and answers the dialog that the click opens.</summary>
         void Click(string buttonName, string title, string answer, string fileName = null)
         {
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    if (fileName != null)
-                        dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text != "EEPROM files").Text = fileName;
-                    dialog.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();
-                };
-                timer.Start();
-                Get<Button>(buttonName).PerformClick();
-            }
+            using (Answer(title, answer, fileName)) Get<Button>(buttonName).PerformClick();
         }
 
         string[] Save(string name)
@@ -163,6 +167,21 @@ namespace Configurator.Tests
             Assert.Equal(first, Save("second"));
             Assert.Equal(17, first.Length);
             Assert.Equal(":1000F000FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF10", first[15]);
+        }
+
+        [Fact]
+        public void Save_NameAboveCode255_ReportsItAndKeepsTheExistingFile()
+        {
+            string path = Path.Combine(folder, "old.eep");
+            File.WriteAllText(path, "old");
+            Get<TextBox>("textBox_in1").Text = "\u03A9";
+            using (Timer error = Answer("Error", "OK"))
+            using (Answer("Save", "OK"))
+            {
+                Click("button_save", "Save As", "Save", path);
+                Assert.False(error.Enabled);
+            }
+            Assert.Equal("old", File.ReadAllText(path));
         }
 
         [Fact]
