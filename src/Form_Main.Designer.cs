@@ -1735,7 +1735,7 @@ namespace Configurator
             this.Name = "Form_Main";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relay Audio Stereo Selector Configurator";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Form_Main_Load);
             this.group_settings.ResumeLayout(false);
             this.group_settings.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numeric_out_counts)).EndInit();

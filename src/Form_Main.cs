@@ -13,7 +13,7 @@ namespace Configurator
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form_Main_Load(object sender, EventArgs e)
         {
             // Maximum is set before Value, because Value may not exceed it. The cap of modules × 8
             // − 1 keeps the other count at least 1. With 1 module the counts split 4/4.
