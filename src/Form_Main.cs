@@ -224,9 +224,8 @@ namespace Configurator
             // This is the Intel HEX two's-complement checksum of the record bytes. For example, 00
             // 00 00 01 sums to 1, and (~1 + 1) & 0xFF = FF.
             int checksum = (~sum + 1) & 0xFF;
-            string answer = checksum.ToString("X2");
 
-            return answer;
+            return checksum.ToString("X2");
         }
 
         /// <summary>
