@@ -273,7 +273,7 @@ namespace Configurator
                         // The address is "00", then k as one hex digit, then "0", so k = 1 gives
                         // 0x0010 and k = 12 gives 0x00C0. A single digit only holds for k below
                         // 16.
-                        line = ":10" + "00" + Convert.ToByte(k).ToString("X") + "0" + "00";
+                        line = ":10" + "00" + k.ToString("X") + "0" + "00";
                         line += in_out_names.Substring(i, 32);
                         line += Get_checksum(line.Substring(1));
                         writer.WriteLine(line);
